@@ -39,6 +39,15 @@ public class ItemObjectTests
         Assert.Equal(Visibility.Visible, shown.Img4Visibility);
 
         Assert.Equal("42", Show(FromType.TypeFrom.SINA, new WeiboContent()).AuthorImageTag);
+
+        // Two links or two inline images on one line keep the text between them.
+        shown = Show(FromType.TypeFrom.TT, new WeiboContent
+        {
+            content = "看<a href=\"u1\">@甲</a>和<a href=\"u2\">@乙</a>吧",
+            retweetedcontent = "A[img]1.jpg[/img]B[img]2.jpg[/img]C"
+        });
+        Assert.Equal("看@甲和@乙吧", shown.content);
+        Assert.Equal("ABC", shown.retweetedcontent);
     }
 
     [Fact]

@@ -34,7 +34,7 @@ namespace MicroTribe
         /// <summary>
         /// 去除内嵌图片模式
         /// </summary>
-        private const string _imgPattern = @"\[img\].*\[/img\]";
+        private const string _imgPattern = @"\[img\].*?\[/img\]";
 
         #endregion
 
@@ -181,11 +181,10 @@ namespace MicroTribe
             string mainContent = Regex.Replace(contentStr, _imgPattern, string.Empty);
             //去除 </a>
             mainContent = Regex.Replace(mainContent, "</a>", string.Empty, RegexOptions.IgnoreCase);
-            //去除 <a.*>
-            mainContent = Regex.Replace(mainContent, "<a.*>", string.Empty, RegexOptions.IgnoreCase);
-            // "<a.*>" is greedy, so a line holding one link loses everything from "<a" to its last
-            // '>'. For "see <a x>here</a> now", the "</a>" goes first and "<a x>here now" is then
-            // removed.
+            //去除 <a.*?>
+            mainContent = Regex.Replace(mainContent, "<a.*?>", string.Empty, RegexOptions.IgnoreCase);
+            // Both patterns are lazy, so each image or link tag goes up to its own end. For
+            // "see <a x>here</a> now", the "</a>" goes first and "<a x>" is then removed.
             return mainContent;
         }
 
