@@ -21,9 +21,9 @@ namespace MicroTribe
         #region Constants
 
         /// <summary>
-        /// Every request path is appended to this base.
+        /// Every request path is appended to this base; MICROTRIBE_PATH points it elsewhere.
         /// </summary>
-        private const string microTribePath = "http://203.0.113.10:8080/microTribe";// 测试环境
+        private static readonly string microTribePath = Environment.GetEnvironmentVariable("MICROTRIBE_PATH") ?? "http://203.0.113.10:8080/microTribe";// 测试环境
 
         #endregion
 
