@@ -32,7 +32,7 @@ namespace MicroTribe.Service
                 object reply;
                 try
                 {
-                    reply = Answer(context.Request.Url.AbsolutePath, ReadRequest(context.Request), ref status);
+                    reply = Answer(context.Request, ref status);
                 }
                 catch (Exception e) when (e is FormatException || e is ProtoException)
                 {
@@ -57,7 +57,7 @@ namespace MicroTribe.Service
         /// <summary>
         /// The protobuf bytes of the form body "request=&lt;Base64&gt;".
         /// </summary>
-        private static byte[] ReadRequest(HttpListenerRequest request)
+        private static MemoryStream ReadRequest(HttpListenerRequest request)
         {
             // Only %xx is unescaped: '+' stays a Base64 character.
             string form = Uri.UnescapeDataString(new StreamReader(request.InputStream).ReadToEnd());
@@ -65,26 +65,25 @@ namespace MicroTribe.Service
             {
                 throw new FormatException("no request field");
             }
-            return Convert.FromBase64String(form.Substring("request=".Length));
+            return new MemoryStream(Convert.FromBase64String(form.Substring("request=".Length)));
         }
 
         /// <summary>
-        /// The response contract for the request on the path, or null with an error status.
+        /// The response contract for the request on its path, or null with an error status.
         /// </summary>
-        private static object Answer(string path, byte[] requestBytes, ref int status)
+        private static object Answer(HttpListenerRequest request, ref int status)
         {
-            MemoryStream request = new MemoryStream(requestBytes);
-            switch (path)
+            switch (request.Url.AbsolutePath)
             {
                 case "/microTribe/forgotPassword":
-                    if (Serializer.Deserialize<UserForgotPasswordRequest>(request).email == string.Empty)
+                    if (Serializer.Deserialize<UserForgotPasswordRequest>(ReadRequest(request)).email == string.Empty)
                     {
                         status = 400;
                         return null;
                     }
                     return new UserForgotPasswordResponse { response = new Response() };
                 case "/microTribe/sinaBanding":
-                    SinaBandingRequest banding = Serializer.Deserialize<SinaBandingRequest>(request);
+                    SinaBandingRequest banding = Serializer.Deserialize<SinaBandingRequest>(ReadRequest(request));
                     if (string.IsNullOrEmpty(banding.token) || string.IsNullOrEmpty(banding.userName)
                         || string.IsNullOrEmpty(banding.oauthToken) || string.IsNullOrEmpty(banding.tokenSecret))
                     {
@@ -94,7 +93,7 @@ namespace MicroTribe.Service
                     userNames[banding.token] = banding.userName;
                     return new SinaBandingResponse { response = new Response() };
                 case "/microTribe/sinaUnBanding":
-                    if (!userNames.Remove(Serializer.Deserialize<SinaUnBandingRequest>(request).token ?? string.Empty))
+                    if (!userNames.Remove(Serializer.Deserialize<SinaUnBandingRequest>(ReadRequest(request)).token ?? string.Empty))
                     {
                         status = 404;
                         return null;
