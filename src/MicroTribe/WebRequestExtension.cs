@@ -87,7 +87,20 @@ namespace MicroTribe
             HttpWebRequest request = (HttpWebRequest)asyncResult.AsyncState;
             //得到请求的Stream
 
-            Stream requestStream = request.EndGetRequestStream(asyncResult);
+            Stream requestStream;
+            try
+            {
+                requestStream = request.EndGetRequestStream(asyncResult);
+            }
+            catch (WebException)
+            {
+                //处理异常
+                if (RequestCompletedEvent != null)
+                {
+                    RequestCompletedEvent(null, EventArgs.Empty);
+                }
+                return;
+            }
 
             //有参数请求
             byte[] requestPostBytes;
