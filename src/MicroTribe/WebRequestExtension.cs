@@ -143,7 +143,6 @@ namespace MicroTribe
                 // Error statuses come out as WebException here, so only a successful reply reaches
                 // the decoding below.
                 HttpWebResponse response = (HttpWebResponse)request.EndGetResponse(asynchronousResult);
-                HttpStatusCode statusCode = response.StatusCode;
 
                 // Read the response content
                 Stream srenponse = response.GetResponseStream();
