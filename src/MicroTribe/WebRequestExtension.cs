@@ -112,11 +112,11 @@ namespace MicroTribe
                 requestPostBytes = ms.ToArray();
             }
             // Base64 keeps the binary body safe inside a text form field.
-            string sb = "request=" + Convert.ToBase64String(requestPostBytes);
+            string requestForm = "request=" + Convert.ToBase64String(requestPostBytes);
 
             // EscapeUriString leaves '+', '/' and '=' unescaped, so the service must read them as
             // literal Base64 characters.
-            string requestPostData = Uri.EscapeUriString(sb);
+            string requestPostData = Uri.EscapeUriString(requestForm);
 
             byte[] byteArray = System.Text.Encoding.UTF8.GetBytes(requestPostData);
 
@@ -145,8 +145,8 @@ namespace MicroTribe
                 HttpWebResponse response = (HttpWebResponse)request.EndGetResponse(asynchronousResult);
 
                 // Read the response content
-                Stream srenponse = response.GetResponseStream();
-                StreamReader reader = new StreamReader(srenponse);
+                Stream responseStream = response.GetResponseStream();
+                StreamReader reader = new StreamReader(responseStream);
                 string responseBase64String = reader.ReadToEnd();
 
                 // The reply body is Base64 text of the protobuf bytes; a FormatException here is
@@ -154,7 +154,7 @@ namespace MicroTribe
                 responseBuffer = Convert.FromBase64String(responseBase64String);
 
                 
-                srenponse.Close();
+                responseStream.Close();
                 reader.Close();
                 response.Close();
 
